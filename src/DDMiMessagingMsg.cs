@@ -16,6 +16,19 @@ namespace CommonInterface
     }
 
     /// <summary>
+    /// A message that also carries its sender's name.
+    /// </summary>
+    public class SendNameMsg : DDMiMessagingMsg
+    {
+        public string Sender;
+
+        public SendNameMsg(string _sender, string _op, string _message) : base(_op, _message)
+        {
+            Sender = _sender;
+        }
+    }
+
+    /// <summary>
     /// Sent with the pipe name so the receiver also gets the monitor's EDID alongside the sender,
     /// operation and message.
     /// </summary>
