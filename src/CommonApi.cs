@@ -23,7 +23,7 @@ namespace CommonInterface
                 throw new Exception("Could not get DPI for monitor.");
             // Effective DPI over the 96 baseline, with +48 rounding to the nearest percent: 120
             // DPI gives (12000+48)/96 = 125, so 1.25.
-            uint scaleFactorPercent = (uint)(((long)(logPixelsX * 100ul + 48ul)) / 96);
+            uint scaleFactorPercent = (uint)((logPixelsX * 100ul + 48ul) / 96);
             return scaleFactorPercent / 100.0;
         }
 
